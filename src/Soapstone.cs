@@ -6,6 +6,67 @@ using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace SoapstoneLib.Proto.Internal {
+
+  /// <summary>Holder for reflection information generated from internal.proto</summary>
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.Runtime.CompilerServices.CompilerGenerated]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static partial class InternalReflection {
+
+    #region Descriptor
+    /// <summary>File descriptor for internal.proto</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
+    private static pbr::FileDescriptor descriptor;
+
+    static InternalReflection() {
+      byte[] descriptorData = global::System.Convert.FromBase64String(
+          string.Concat(
+            "Cg5pbnRlcm5hbC5wcm90byILCglSZXNlcnZlZDAiCwoJUmVzZXJ2ZWQxIgsK",
+            "CVJlc2VydmVkMiILCglSZXNlcnZlZDMiCwoJUmVzZXJ2ZWQ0IgsKCVJlc2Vy",
+            "dmVkNSILCglSZXNlcnZlZDYiCwoJUmVzZXJ2ZWQ3IgsKCVJlc2VydmVkOCIL",
+            "CglSZXNlcnZlZDkiDAoKUmVzZXJ2ZWQxMCIMCgpSZXNlcnZlZDExIgwKClJl",
+            "c2VydmVkMTIiDAoKUmVzZXJ2ZWQxMyIMCgpSZXNlcnZlZDE0IgwKClJlc2Vy",
+            "dmVkMTUizgEKDVByb3BlcnR5VmFsdWUSDAoCczgYASABKBFIABIMCgJ1OBgC",
+            "IAEoDUgAEg0KA3MxNhgDIAEoEUgAEg0KA3UxNhgEIAEoDUgAEg0KA3MzMhgF",
+            "IAEoEUgAEg0KA3UzMhgGIAEoDUgAEg0KA3M2NBgHIAEoEkgAEg0KA3U2NBgI",
+            "IAEoBEgAEg0KA2YzMhgJIAEoAkgAEg0KA2Y2NBgKIAEoAUgAEg4KBGJvb2wY",
+            "CyABKAhIABIQCgZzdHJpbmcYDCABKAlIAEIHCgV2YWx1ZSJICg5Qcm9wZXJ0",
+            "eVNlYXJjaBI2ChVhbGxfb2ZfYW55X2NvbmRpdGlvbnMYASADKAsyFy5NdWx0",
+            "aVByb3BlcnR5Q29uZGl0aW9uIkUKFk11bHRpUHJvcGVydHlDb25kaXRpb24S",
+            "DAoEa2V5cxgBIAMoCRIdCgV2YWx1ZRgCIAEoCzIOLlByb3BlcnR5VmFsdWVC",
+            "HqoCG1NvYXBzdG9uZUxpYi5Qcm90by5JbnRlcm5hbGIGcHJvdG8z"));
+      descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
+          new pbr::FileDescriptor[] { },
+          new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
+            null,
+            null,
+            null,
+            null,
+            null,
+            null,
+            null,
+            null,
+            null,
+            null,
+            null,
+            null,
+            null,
+            null,
+            null,
+            null,
+            new pbr::GeneratedClrTypeInfo(typeof(global::SoapstoneLib.Proto.Internal.PropertyValue), global::SoapstoneLib.Proto.Internal.PropertyValue.Parser, new[]{ "S8Value", "U8Value", "S16Value", "U16Value", "S32Value", "U32Value", "S64Value", "U64Value", "F32Value", "F64Value", "BoolValue", "StringValue" }, new[]{ "Value" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::SoapstoneLib.Proto.Internal.PropertySearch), global::SoapstoneLib.Proto.Internal.PropertySearch.Parser, new[]{ "AllOfAnyConditions" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::SoapstoneLib.Proto.Internal.MultiPropertyCondition), global::SoapstoneLib.Proto.Internal.MultiPropertyCondition.Parser, new[]{ "Keys", "Value" }, null, null, null, null)
+          }));
+    }
+    #endregion
+
+  }
   #region Messages
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGenerated]
@@ -839,6 +900,213 @@ namespace SoapstoneLib.Proto.Internal {
             // Repeated tag-10 records accumulate, each adding one condition. Fields split across
             // several messages in the input therefore join into one list.
             allOfAnyConditions_.AddEntriesFrom(ref input, _repeated_allOfAnyConditions_codec);
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.Runtime.CompilerServices.CompilerGenerated]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public sealed partial class MultiPropertyCondition : pb::IMessage<MultiPropertyCondition>
+      , pb::IBufferMessage
+  {
+    private static readonly pb::MessageParser<MultiPropertyCondition> _parser = new pb::MessageParser<MultiPropertyCondition>(() => new MultiPropertyCondition());
+    private pb::UnknownFieldSet _unknownFields;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<MultiPropertyCondition> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::SoapstoneLib.Proto.Internal.InternalReflection.Descriptor.MessageTypes[18]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public MultiPropertyCondition() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public MultiPropertyCondition(MultiPropertyCondition other) : this() {
+      keys_ = other.keys_.Clone();
+      value_ = other.value_ != null ? other.value_.Clone() : null;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public MultiPropertyCondition Clone() {
+      return new MultiPropertyCondition(this);
+    }
+
+    /// <summary>Field number for the "keys" field.</summary>
+    public const int KeysFieldNumber = 1;
+    private static readonly pb::FieldCodec<string> _repeated_keys_codec
+        = pb::FieldCodec.ForString(10);
+    private readonly pbc::RepeatedField<string> keys_ = new pbc::RepeatedField<string>();
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public pbc::RepeatedField<string> Keys {
+      get { return keys_; }
+    }
+
+    /// <summary>Field number for the "value" field.</summary>
+    public const int ValueFieldNumber = 2;
+    private global::SoapstoneLib.Proto.Internal.PropertyValue value_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::SoapstoneLib.Proto.Internal.PropertyValue Value {
+      get { return value_; }
+      set {
+        value_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as MultiPropertyCondition);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(MultiPropertyCondition other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if(!keys_.Equals(other.keys_)) return false;
+      if (!object.Equals(Value, other.Value)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      hash ^= keys_.GetHashCode();
+      if (value_ != null) hash ^= Value.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      keys_.WriteTo(ref output, _repeated_keys_codec);
+      if (value_ != null) {
+        output.WriteRawTag(18);
+        output.WriteMessage(Value);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      size += keys_.CalculateSize(_repeated_keys_codec);
+      if (value_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Value);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(MultiPropertyCondition other) {
+      if (other == null) {
+        return;
+      }
+      keys_.Add(other.keys_);
+      if (other.value_ != null) {
+        if (value_ == null) {
+          Value = new global::SoapstoneLib.Proto.Internal.PropertyValue();
+        }
+        Value.MergeFrom(other.Value);
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            keys_.AddEntriesFrom(ref input, _repeated_keys_codec);
+            break;
+          }
+          case 18: {
+            if (value_ == null) {
+              Value = new global::SoapstoneLib.Proto.Internal.PropertyValue();
+            }
+            input.ReadMessage(Value);
             break;
           }
         }

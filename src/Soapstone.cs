@@ -190,7 +190,7 @@ namespace SoapstoneLib.Proto.Internal {
     [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public uint U8Value {
-      // Like U8, this holds a full uint and is sent as a plain varint. Nothing here narrows it to
+      // Like S8, this holds a full uint and is sent as a plain varint. Nothing here narrows it to
       // 8 bits.
       get { return valueCase_ == ValueOneofCase.U8Value ? (uint) value_ : 0; }
       set {
@@ -447,8 +447,8 @@ namespace SoapstoneLib.Proto.Internal {
     [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override string ToString() {
-      // JsonFormatter.ToDiagnosticString is used only for display. It includes unknown fields
-      // where the standard JSON output would not.
+      // JsonFormatter.ToDiagnosticString is used only for display. Like the standard JSON output,
+      // it leaves out unknown fields.
       return pb::JsonFormatter.ToDiagnosticString(this);
     }
 
